@@ -7,5 +7,14 @@ namespace wtf.My {
             this.SaveMySettingsOnExit = true;
             this.ShutdownStyle = Microsoft.VisualBasic.ApplicationServices.ShutdownMode.AfterMainFormCloses;
         }
+
+        [System.STAThread()]
+        internal static void Main(string[] Args) {
+            My.MyProject.Application.Run(Args);
+        }
+
+        protected override void OnCreateMainForm() {
+            this.MainForm = My.MyProject.Forms.Form1;
+        }
     }
 }
