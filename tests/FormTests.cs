@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using wtf.My;
@@ -33,6 +35,48 @@ namespace wtf.Tests {
                 Assert.Equal("Annoying Typer", form.Text);
                 Assert.True(form.Visible);
                 Assert.Equal(16, form.Icon.Width);
+            });
+        }
+
+        [DllImport("libX11.so.6")]
+        static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")]
+        static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+        [DllImport("libX11.so.6")]
+        static extern int XSync(IntPtr display, bool discard);
+        static readonly IntPtr display = XOpenDisplay(IntPtr.Zero);
+
+        // Gives a window the keyboard, as a window manager does when the user clicks it (the
+        // virtual display has none), then types keys into its focused control.
+        static void Type(Form window, string keys) {
+            XSetInputFocus(display, window.Handle, 1, IntPtr.Zero);
+            XSync(display, false);
+            SendKeys.SendWait(keys);
+        }
+
+        // Waits, with the window's messages handled, until the stand-in sound device has written
+        // the sound to its file; then, once that play is over, removes the file for the next one.
+        static void AssertPlayed(string file) {
+            for (int i = 0; i < 100 && !(File.Exists(file) && new FileInfo(file).Length > 0); i++) {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            Assert.True(File.Exists(file) && new FileInfo(file).Length > 0, "no sound was played");
+            Thread.Sleep(2000);
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void KeyAndClickPlayTheSound() {
+            string played = Path.Combine(Path.GetTempPath(), "wtf-sound-test.raw");
+            File.Delete(played);
+            Environment.SetEnvironmentVariable("WTF_SOUND_FILE", played);
+            Run(form => {
+                Type(form, "a");
+                Assert.Equal("a", form.TextBox1.Text);
+                AssertPlayed(played);
+                form.Button4.PerformClick();
+                AssertPlayed(played);
             });
         }
     }
