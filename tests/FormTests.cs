@@ -24,8 +24,9 @@ namespace wtf.Tests {
                 try { MyApplication.Main(new string[0]); } catch (Exception ex) { failure = ex; }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            Assert.True(thread.Join(60000), "the window did not close");
             if (failure != null) throw new Exception("job failed", failure);
         }
 
@@ -77,6 +78,77 @@ namespace wtf.Tests {
                 AssertPlayed(played);
                 form.Button4.PerformClick();
                 AssertPlayed(played);
+            });
+        }
+
+        // Answers the dialogs that the window opens next, as a user does: types each answer into
+        // the next dialog and clicks its accept button, or its cancel button where it is null.
+        static void Answer(Form1 form, params string[] answers) {
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            int next = 0;
+            Form answered = null;
+            timer.Tick += (s, e) => {
+                Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
+                if (dialog == form || dialog == answered || !dialog.Visible) return;
+                answered = dialog;
+                string answer = answers[next++];
+                if (next == answers.Length) timer.Stop();
+                if (answer != null) Type(dialog, answer);
+                dialog.BeginInvoke(new Action((answer == null ? dialog.CancelButton : dialog.AcceptButton).PerformClick));
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void ClearEmptiesTheBox() {
+            Run(form => {
+                form.TextBox1.Text = "some text";
+                form.Button1.PerformClick();
+                Assert.Equal("", form.TextBox1.Text);
+            });
+        }
+
+        [Fact]
+        public void SaveAsReplacesTheChosenFileAndIsNotKeptForSave() {
+            string file = Path.Combine(Path.GetTempPath(), "wtf-save-as.txt");
+            File.WriteAllText(file, "old text, longer than the new");
+            Run(form => {
+                form.TextBox1.Text = "new";
+                Answer(form, (string)null);
+                form.Button2.PerformClick();
+                Assert.Equal("old text, longer than the new", File.ReadAllText(file));
+
+                Answer(form, file, "");
+                form.Button2.PerformClick();
+                Assert.Equal("new", File.ReadAllText(file));
+
+                form.TextBox1.Text = "edited";
+                form.Button4.PerformClick();
+                Assert.Equal("new", File.ReadAllText(file));
+            });
+        }
+
+        [Fact]
+        public void LoadPutsTheFileInTheBoxAndSaveWritesItBack() {
+            string file = Path.Combine(Path.GetTempPath(), "wtf-load.txt");
+            File.WriteAllText(file, "loaded text");
+            Run(form => {
+                Answer(form, file);
+                form.Button3.PerformClick();
+                Assert.Equal("loaded text", form.TextBox1.Text);
+
+                form.TextBox1.Text = "edited";
+                form.Button4.PerformClick();
+                Assert.Equal("edited", File.ReadAllText(file));
+            });
+        }
+
+        [Fact]
+        public void LoadOfAnUnreadableFileShowsTheError() {
+            Run(form => {
+                Answer(form, "/proc/sys/net/ipv4/route/flush");
+                form.Button3.PerformClick();
+                Assert.StartsWith("Error! System.UnauthorizedAccessException", form.TextBox1.Text);
             });
         }
     }
