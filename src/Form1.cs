@@ -66,8 +66,7 @@ namespace wtf {
         private void Button3_Click(object sender, EventArgs e) {
             My.MyProject.Computer.Audio.Play(My.Resources.Resources.fuck, AudioPlayMode.Background);
             if (OpenFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                // The path is stored before the read, so a failed read still leaves Save pointed
-                // at this file.
+                // The path is stored before the read; a failed read clears it again.
                 path = OpenFileDialog1.FileName;
                 try {
                     string text = File.ReadAllText(Conversions.ToString(path));
@@ -76,9 +75,10 @@ namespace wtf {
                 catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
                     var ex2 = ex;
-                    // On a failed read, the error text replaces the box contents. Saving
-                    // afterwards would write that text to the file.
+                    // On a failed read, the error text replaces the box contents, and with the path
+                    // cleared Save does not write that text over the file.
                     TextBox1.Text = "Error! " + ex2.ToString();
+                    path = "";
                     ProjectData.ClearProjectError();
                 }
             }
@@ -86,8 +86,8 @@ namespace wtf {
 
         private void Button4_Click(object sender, EventArgs e) {
             My.MyProject.Computer.Audio.Play(My.Resources.Resources.fuck, AudioPlayMode.Background);
-            // An empty path means no file has been loaded yet, so Save does nothing. Save As never
-            // sets the path.
+            // An empty path means no file has been loaded, or the last load failed, so Save does
+            // nothing. Save As never sets the path.
             if (Operators.ConditionalCompareObjectEqual(path, "", false)) {
                 return;
             }

@@ -144,11 +144,18 @@ namespace wtf.Tests {
         }
 
         [Fact]
-        public void LoadOfAnUnreadableFileShowsTheError() {
+        public void LoadOfAnUnreadableFileShowsTheErrorAndSaveKeepsTheFile() {
+            string file = Path.Combine(Path.GetTempPath(), "wtf-locked.txt");
+            File.WriteAllText(file, "kept text");
             Run(form => {
-                Answer(form, "/proc/sys/net/ipv4/route/flush");
-                form.Button3.PerformClick();
-                Assert.StartsWith("Error! System.UnauthorizedAccessException", form.TextBox1.Text);
+                // Held open with no sharing, the file cannot be read.
+                using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None)) {
+                    Answer(form, file);
+                    form.Button3.PerformClick();
+                }
+                Assert.StartsWith("Error! System.IO.IOException", form.TextBox1.Text);
+                form.Button4.PerformClick();
+                Assert.Equal("kept text", File.ReadAllText(file));
             });
         }
     }
