@@ -36,7 +36,14 @@ namespace wtf {
             SaveFileDialog1.Filter = "TXT Files (*.txt*)|*.txt";
             if (SaveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 // With append set to false, the chosen file is overwritten.
-                My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, TextBox1.Text, false);
+                try {
+                    My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, TextBox1.Text, false);
+                }
+                catch (Exception ex) {
+                    ProjectData.SetProjectError(ex);
+                    Interaction.MsgBox("Error! " + ex.ToString());
+                    ProjectData.ClearProjectError();
+                }
             }
         }
 
@@ -92,7 +99,14 @@ namespace wtf {
                 return;
             }
 
-            My.MyProject.Computer.FileSystem.WriteAllText(Conversions.ToString(path), TextBox1.Text, false);
+            try {
+                My.MyProject.Computer.FileSystem.WriteAllText(Conversions.ToString(path), TextBox1.Text, false);
+            }
+            catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("Error! " + ex.ToString());
+                ProjectData.ClearProjectError();
+            }
         }
 
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {

@@ -83,7 +83,8 @@ namespace wtf.Tests {
 
         // Answers the dialogs that the window opens next, as a user does: types each answer into
         // the next dialog and clicks its accept button, or its cancel button where it is null.
-        static void Answer(Form1 form, params string[] answers) {
+        // The timer it returns stops once every answer is given.
+        static System.Windows.Forms.Timer Answer(Form1 form, params string[] answers) {
             var timer = new System.Windows.Forms.Timer { Interval = 300 };
             int next = 0;
             Form answered = null;
@@ -97,7 +98,11 @@ namespace wtf.Tests {
                 dialog.BeginInvoke(new Action((answer == null ? dialog.CancelButton : dialog.AcceptButton).PerformClick));
             };
             timer.Start();
+            return timer;
         }
+
+        // A file that can be read but not written, even by root.
+        const string Unwritable = "/sys/devices/system/cpu/online";
 
         [Fact]
         public void ClearEmptiesTheBox() {
@@ -125,6 +130,13 @@ namespace wtf.Tests {
                 form.TextBox1.Text = "edited";
                 form.Button4.PerformClick();
                 Assert.Equal("new", File.ReadAllText(file));
+
+                // A name that cannot be written (with .txt added, a new file in a folder that takes
+                // none): the error is shown, and the window stays.
+                var answering = Answer(form, Unwritable, "");
+                form.Button2.PerformClick();
+                Assert.False(answering.Enabled, "no error was shown");
+                Assert.True(form.Visible);
             });
         }
 
@@ -140,6 +152,16 @@ namespace wtf.Tests {
                 form.TextBox1.Text = "edited";
                 form.Button4.PerformClick();
                 Assert.Equal("edited", File.ReadAllText(file));
+
+                string kept = File.ReadAllText(Unwritable);
+                Answer(form, Unwritable);
+                form.Button3.PerformClick();
+                Assert.Equal(kept, form.TextBox1.Text);
+                form.TextBox1.Text = "not written";
+                var answering = Answer(form, "");
+                form.Button4.PerformClick();
+                Assert.False(answering.Enabled, "no error was shown");
+                Assert.Equal("not written", form.TextBox1.Text);
             });
         }
 
