@@ -68,7 +68,7 @@ namespace wtf {
             My.MyProject.Computer.Audio.Play(My.Resources.Resources.fuck, AudioPlayMode.Background);
         }
 
-        private object path;
+        private string path;
 
         private void Button3_Click(object sender, EventArgs e) {
             My.MyProject.Computer.Audio.Play(My.Resources.Resources.fuck, AudioPlayMode.Background);
@@ -76,7 +76,7 @@ namespace wtf {
                 // The path is stored before the read; a failed read clears it again.
                 path = OpenFileDialog1.FileName;
                 try {
-                    string text = File.ReadAllText(Conversions.ToString(path));
+                    string text = File.ReadAllText(path);
                     TextBox1.Text = text.ToString();
                 }
                 catch (Exception ex) {
@@ -95,12 +95,12 @@ namespace wtf {
             My.MyProject.Computer.Audio.Play(My.Resources.Resources.fuck, AudioPlayMode.Background);
             // An empty path means no file has been loaded, or the last load failed, so Save does
             // nothing. Save As never sets the path.
-            if (Operators.ConditionalCompareObjectEqual(path, "", false)) {
+            if (path == "") {
                 return;
             }
 
             try {
-                My.MyProject.Computer.FileSystem.WriteAllText(Conversions.ToString(path), TextBox1.Text, false);
+                My.MyProject.Computer.FileSystem.WriteAllText(path, TextBox1.Text, false);
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
