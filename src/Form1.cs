@@ -76,15 +76,13 @@ namespace wtf {
                 // The path is stored before the read; a failed read clears it again.
                 path = OpenFileDialog1.FileName;
                 try {
-                    string text = File.ReadAllText(path);
-                    TextBox1.Text = text.ToString();
+                    TextBox1.Text = File.ReadAllText(path);
                 }
                 catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
-                    var ex2 = ex;
                     // On a failed read, the error text replaces the box contents, and with the path
                     // cleared Save does not write that text over the file.
-                    TextBox1.Text = "Error! " + ex2.ToString();
+                    TextBox1.Text = "Error! " + ex.ToString();
                     path = "";
                     ProjectData.ClearProjectError();
                 }
