@@ -11,7 +11,7 @@ namespace wtf {
     public partial class Form1 : System.Windows.Forms.Form {
         public Form1() {
             this.KeyDown += Form1_KeyDown;
-            base.Load += Form1_Load;
+            this.Load += Form1_Load;
             this.Click += Form1_Click;
             // Set before InitializeComponent so Save compares against an empty string and never
             // against null.
