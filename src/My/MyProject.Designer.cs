@@ -20,7 +20,7 @@ namespace wtf.My {
             internal T GetInstance {
                 [DebuggerHidden()]
                 get {
-                    if ((object)m_ThreadStaticValue == null) {
+                    if (m_ThreadStaticValue == null) {
                         m_ThreadStaticValue = new T();
                     }
 
@@ -48,9 +48,9 @@ namespace wtf.My {
                     return true;
                 }
 
-                if (((object)Instance == null) || Instance.IsDisposed) {
+                if ((Instance == null) || Instance.IsDisposed) {
                     if ((m_FormBeingCreated != null)) {
-                        if (m_FormBeingCreated.ContainsKey((object)typeof(T))) {
+                        if (m_FormBeingCreated.ContainsKey(typeof(T))) {
                             throw new InvalidOperationException(Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate"));
                         }
                     }
@@ -58,7 +58,7 @@ namespace wtf.My {
                         m_FormBeingCreated = new Hashtable();
                     }
 
-                    m_FormBeingCreated.Add((object)typeof(T), (object)null);
+                    m_FormBeingCreated.Add(typeof(T), null);
                     try {
                         return new T();
                     }
@@ -66,7 +66,7 @@ namespace wtf.My {
                         throw new InvalidOperationException(Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
                     finally {
-                        m_FormBeingCreated.Remove((object)typeof(T));
+                        m_FormBeingCreated.Remove(typeof(T));
                     }
                 }
 
